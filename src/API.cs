@@ -68,6 +68,8 @@ namespace Downloader
 
             using (WebClient client = new WebClient())
             {
+                // a failed or cancelled download leaves an empty or partial file, which is removed
+                client.DownloadFileCompleted += (sender, e) => { if (e.Error != null || e.Cancelled) File.Delete(targetPath); };
                 client.DownloadProgressChanged += (sender, e) => form.getDownloadProgress(sender, e, programName);
                 client.DownloadFileCompleted += new AsyncCompletedEventHandler(form.getDownloadCompletion);
                 client.DownloadFileAsync(new Uri(url), targetPath);

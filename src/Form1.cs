@@ -22,6 +22,7 @@ namespace Downloader
         private bool isDownloading;
         private int numberOfPrograms;
         private int currentProgram;
+        private int failedPrograms;
 
         // constructor
         public Form1()
@@ -230,6 +231,7 @@ namespace Downloader
 
             // count number of programs selected
             numberOfPrograms = 0;
+            failedPrograms = 0;
             for (int i = 0; i < programs.Count; i++)
             {
                 if (programs.ElementAt(i).isSelected)
@@ -250,8 +252,16 @@ namespace Downloader
                     {
                         tcs = new TaskCompletionSource<bool>();
 
-                        // make an api call to download the program at the specified url
-                        api.fetchProgram(programs.ElementAt(i).url, programs.ElementAt(i).fileName, programs.ElementAt(i).name, form1Parent);
+                        // make an api call to download the program at the specified url; one
+                        // that can't start, for example with no url, ends as a failed download
+                        try
+                        {
+                            api.fetchProgram(programs.ElementAt(i).url, programs.ElementAt(i).fileName, programs.ElementAt(i).name, form1Parent);
+                        }
+                        catch (Exception ex)
+                        {
+                            getDownloadCompletion(this, new AsyncCompletedEventArgs(ex, false, null));
+                        }
 
                         // Each selected program gets its own completion source, and the loop
                         // pauses here until getDownloadCompletion sets it. This keeps downloads
@@ -301,6 +311,13 @@ namespace Downloader
             // selected it reads 2, 3, then 4, and 4 > 3 ends the run.
             currentProgram++;
 
+            // A failed or cancelled download is reported and counted, so the run isn't told complete.
+            if (e.Error != null || e.Cancelled)
+            {
+                failedPrograms++;
+                MessageBox.Show(e.Cancelled ? "Download Cancelled" : "Download Failed: " + e.Error.Message);
+            }
+
             if (currentProgram > numberOfPrograms)
             {
                 isDownloading = false;
@@ -311,11 +328,11 @@ namespace Downloader
                 
                 // This resets to 1 so a run started later counts from the first file again.
                 currentProgram = 1;
-                MessageBox.Show("All Downloads Complete");
+                MessageBox.Show(failedPrograms == 0 ? "All Downloads Complete" : failedPrograms + " Of " + numberOfPrograms + " Downloads Failed");
             }
             // This releases the await in download() so the next selected program can start. It
-            // runs after the final reset and message, so the "All Downloads Complete" box appears
-            // before the loop ends.
+            // runs after the final reset and message, so the closing box appears before the loop
+            // ends.
             tcs.SetResult(true);
         }
 

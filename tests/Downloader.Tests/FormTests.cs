@@ -284,6 +284,34 @@ namespace Downloader.Tests
             });
         }
 
+        [Fact]
+        public void BeginDownloadReportsProgramsThatFailAndStillEnds()
+        {
+            OnUiThread(desktop =>
+            {
+                using (Form1 form = OpenLoaded())
+                {
+                    // Notepad++ as if absent from the metadata, and Atom at a url the server lacks.
+                    Programs absent = form.programs.Single(p => p.name == "Notepad++");
+                    absent.url = "";
+                    absent.fileName = null;
+                    Programs atom = form.programs.Single(p => p.name == "Atom");
+                    atom.url = atom.url.Replace("atom-setup", "no-such-file");
+                    Click(form, "cbNotepad");
+                    Click(form, "cbAtom");
+                    Click(form, "cbSpotify");
+                    Button download = Find<Button>(form, "btnDownload");
+                    download.PerformClick();
+                    Pump(() => download.Enabled && messages.Count == 3);
+
+                    Assert.StartsWith("|Download Failed: ", messages[0]);
+                    Assert.StartsWith("|Download Failed: ", messages[1]);
+                    Assert.Equal("|2 Of 3 Downloads Failed", messages[2]);
+                    Assert.Equal(new[] { "spotify-setup.txt" }, Directory.GetFiles(Path.Combine(desktop, "programs")).Select(Path.GetFileName));
+                }
+            });
+        }
+
         [Theory]
         [InlineData("../x.exe")]
         [InlineData("../programs-old/x.exe")]

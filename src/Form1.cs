@@ -246,6 +246,10 @@ namespace Downloader
                 // download programs one at a time to ensure that the progress bar and dialog windows
                 // containing information about current progress work
                 currentProgram = 1;
+                // The loop below reads the selection again for each file, so it can't change
+                // until the run ends.
+                gbPrograms.Enabled = false;
+                gbPresets.Enabled = false;
                 for (int i = 0; i < programs.Count; i++)
                 {
                     if (programs.ElementAt(i).isSelected)
@@ -322,6 +326,8 @@ namespace Downloader
             {
                 isDownloading = false;
                 btnDownload.Enabled = true;
+                gbPrograms.Enabled = true;
+                gbPresets.Enabled = true;
                 pbDownload.Value = 0;
                 lbDownload.Text = "Awaiting Download";
                 lbDownloadFile.Text = "";

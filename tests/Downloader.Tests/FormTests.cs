@@ -267,6 +267,8 @@ namespace Downloader.Tests
                     Click(form, "cbNotepad");
                     download.PerformClick();
                     Assert.False(download.Enabled);
+                    Assert.False(Find<GroupBox>(form, "gbPrograms").Enabled);
+                    Assert.False(Find<GroupBox>(form, "gbPresets").Enabled);
                     Pump(() => messages.Count == 2);
 
                     Assert.Equal("|All Downloads Complete", messages[1]);
@@ -280,6 +282,8 @@ namespace Downloader.Tests
                     Assert.Equal("Awaiting Download", Find<Label>(form, "lbDownload").Text);
                     Assert.Equal(0, form.pbDownload.Value);
                     Assert.True(download.Enabled);
+                    Assert.True(Find<GroupBox>(form, "gbPrograms").Enabled);
+                    Assert.True(Find<GroupBox>(form, "gbPresets").Enabled);
                 }
             });
         }

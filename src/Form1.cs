@@ -33,7 +33,7 @@ namespace Downloader
             currentProgram = 0;
         }// end constructor
 
-        private void Form1_Load(object sender, EventArgs e)
+        private async void Form1_Load(object sender, EventArgs e)
         {
             // add the programs and associate their UI checkbox control
             programs.Add(new Programs() {  control = cbNotepad, name = "Notepad++" });
@@ -64,11 +64,17 @@ namespace Downloader
                 programs.ElementAt(i).downloadProgress = 0;
             }
 
-            // Neither fetch is awaited, so Load returns at once. Tooltips and preset buttons
-            // appear once each fetch finishes. Their continuations resume on the UI thread, so
-            // they can touch controls.
-            getProgramMetadata();
-            getPresets();
+            // Both fetches start at once and Load returns at its await. Tooltips and preset
+            // buttons appear once each fetch finishes, and a failed fetch is reported. Their
+            // continuations resume on the UI thread, so they can touch controls.
+            try
+            {
+                await Task.WhenAll(getProgramMetadata(), getPresets());
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Loading Failed: " + ex.Message);
+            }
         }
 
         // make an api fetch for program metadata

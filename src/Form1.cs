@@ -123,10 +123,9 @@ namespace Downloader
                 presetBtn.Width = 127;
                 presetBtn.Height = 25;
                 presetBtn.Left = 6;
-                // Buttons stack 25 px apart, equal to their height, so they sit edge to edge. The
-                // 31 px offset leaves room for the group box caption. For example, i = 2 gives Top
-                // = 81.
-                presetBtn.Top = ((i * 25) + 31);
+                // Buttons stack one height apart, so they sit edge to edge. The 31 px offset leaves
+                // room for the group box caption. For example, i = 2 gives Top = 81.
+                presetBtn.Top = ((i * presetBtn.Height) + 31);
                 presetBtn.Text = presets.ElementAt(i).name;
                 // The group box font is 16 pt, so the buttons set 8.25 pt explicitly to match the
                 // checkboxes.

@@ -18,11 +18,11 @@ namespace Downloader.Tests
 {
     // Starts the downloads.example stand-in (stubs/server.py) on a free loopback port once for the
     // run, and points the proxy setting at it before any request is made.
-    public static class Stand
+    public static class StandInServer
     {
         public static readonly string Data;
 
-        static Stand()
+        static StandInServer()
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "stubs", "server.py")))
@@ -78,7 +78,7 @@ namespace Downloader.Tests
         // Runs a test body on the UI thread with a new empty Desktop folder, once the stand-in runs.
         private static void OnUiThread(Action<string> body)
         {
-            Assert.NotNull(Stand.Data);
+            Assert.NotNull(StandInServer.Data);
             string desktop = Path.Combine(Path.GetTempPath(), "desktop-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(desktop);
             Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", desktop);
@@ -101,7 +101,7 @@ namespace Downloader.Tests
         // Shows a Form1 and pumps events until both fetches of Form1_Load have filled it in.
         private Form1 OpenLoaded()
         {
-            var presets = Stand.Read<List<Preset>>("program-presets.json");
+            var presets = StandInServer.Read<List<Preset>>("program-presets.json");
             Form1 form = Open();
             Pump(() => form.presets.Count == presets.Count && form.programs.All(p => p.version != ""));
             return form;
@@ -179,7 +179,7 @@ namespace Downloader.Tests
         [Fact]
         public void MetadataGivesEachProgramItsVersionUrlAndFileName()
         {
-            var metadata = Stand.Read<List<Metadata>>("program-metadata.json");
+            var metadata = StandInServer.Read<List<Metadata>>("program-metadata.json");
             OnUiThread(desktop =>
             {
                 using (Form1 form = OpenLoaded())
@@ -198,7 +198,7 @@ namespace Downloader.Tests
         [Fact]
         public void PresetsGiveOneButtonEachInOrder()
         {
-            var presets = Stand.Read<List<Preset>>("program-presets.json");
+            var presets = StandInServer.Read<List<Preset>>("program-presets.json");
             OnUiThread(desktop =>
             {
                 using (Form1 form = OpenLoaded())
@@ -213,7 +213,7 @@ namespace Downloader.Tests
         [Fact]
         public void PresetClickChecksExactlyItsPrograms()
         {
-            var presets = Stand.Read<List<Preset>>("program-presets.json");
+            var presets = StandInServer.Read<List<Preset>>("program-presets.json");
             OnUiThread(desktop =>
             {
                 using (Form1 form = OpenLoaded())
@@ -275,7 +275,7 @@ namespace Downloader.Tests
                     Assert.Equal(new[] { "Notepad++ (file 1/2)", "Atom (file 2/2)" }, seen);
                     foreach (Programs p in form.programs.Where(p => p.isSelected))
                     {
-                        Assert.Equal(File.ReadAllBytes(Path.Combine(Stand.Data, "programs", p.fileName)),
+                        Assert.Equal(File.ReadAllBytes(Path.Combine(StandInServer.Data, "programs", p.fileName)),
                             File.ReadAllBytes(Path.Combine(desktop, "programs", p.fileName)));
                     }
                     Assert.Equal(2, Directory.GetFiles(Path.Combine(desktop, "programs")).Length);
